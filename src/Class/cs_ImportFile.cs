@@ -20,11 +20,10 @@ namespace Ariba_Management_System.Class
                 while (!reader.EndOfStream)
                 {
                     // ReadToEnd consumes the whole stream, so the while loop runs only once.
-                    strTableData = reader.ReadToEnd().ToString();
-                    string[] rows = strTableData.Split('\n');
-                    // The piece after the final '\n' is skipped. A last line without a trailing
-                    // newline is therefore dropped. With "\r\n" endings, the '\r' stays on the
-                    // last column's name and values.
+                    strTableData = reader.ReadToEnd().ToString().Replace("\r\n", "\n");
+                    string[] rows = (strTableData.EndsWith("\n") ? strTableData : strTableData + "\n").Split('\n');
+                    // "\r\n" endings are read as '\n'. A last line without a trailing newline
+                    // is given one, so the empty piece after the final '\n' is all that is skipped.
                     for (int i = 0; i < rows.Count() - 1; i++)
                     {
                         string[] cols = rows[i].Split(',');
