@@ -33,6 +33,7 @@ namespace Ariba_Management_System
             this.supplierTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.eDIToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nonEDISuppliersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.standardSuppliersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -52,7 +53,8 @@ namespace Ariba_Management_System
             // 
             this.supplierTypeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.eDIToolStripMenuItem,
-            this.nonEDISuppliersToolStripMenuItem});
+            this.nonEDISuppliersToolStripMenuItem,
+            this.standardSuppliersToolStripMenuItem});
             this.supplierTypeToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("supplierTypeToolStripMenuItem.Image")));
             this.supplierTypeToolStripMenuItem.Name = "supplierTypeToolStripMenuItem";
             this.supplierTypeToolStripMenuItem.Size = new System.Drawing.Size(106, 20);
@@ -73,6 +75,13 @@ namespace Ariba_Management_System
             this.nonEDISuppliersToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.nonEDISuppliersToolStripMenuItem.Text = "Non-AN Suppliers";
             this.nonEDISuppliersToolStripMenuItem.Click += new System.EventHandler(this.nonEDISuppliersToolStripMenuItem_Click);
+            // 
+            // standardSuppliersToolStripMenuItem
+            // 
+            this.standardSuppliersToolStripMenuItem.Name = "standardSuppliersToolStripMenuItem";
+            this.standardSuppliersToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
+            this.standardSuppliersToolStripMenuItem.Text = "Standard Suppliers";
+            this.standardSuppliersToolStripMenuItem.Click += new System.EventHandler(this.standardSuppliersToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 
@@ -105,6 +114,7 @@ namespace Ariba_Management_System
         private System.Windows.Forms.ToolStripMenuItem supplierTypeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem eDIToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nonEDISuppliersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem standardSuppliersToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
     }
 }

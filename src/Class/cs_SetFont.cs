@@ -15,9 +15,9 @@ namespace Ariba_Management_System.Class
             // Unicode text, such as Vietnamese, print correctly in the PDF.
             BaseFont baseFont = BaseFont.CreateFont(arialuniTff, BaseFont.IDENTITY_H, true);
 
-            iTextSharp.text.Font arialBold = new iTextSharp.text.Font(baseFont, 11f, Font.BOLD, BaseColor.BLACK);
-            iTextSharp.text.Font arialBold1 = new iTextSharp.text.Font(baseFont, 8f, Font.NORMAL, BaseColor.BLACK);
-            iTextSharp.text.Font arialBold2 = new iTextSharp.text.Font(baseFont, 10f, Font.UNDERLINE, BaseColor.BLACK);
+            iTextSharp.text.Font arialBold = new iTextSharp.text.Font(baseFont, 11f, Font.BOLD, BaseColor.Black);
+            iTextSharp.text.Font arialBold1 = new iTextSharp.text.Font(baseFont, 8f, Font.NORMAL, BaseColor.Black);
+            iTextSharp.text.Font arialBold2 = new iTextSharp.text.Font(baseFont, 10f, Font.UNDERLINE, BaseColor.Black);
 
 
             Chunk _chuck1 = new Chunk(chunk1, arialBold1);
