@@ -1,12 +1,14 @@
-using System.Windows.Forms;
-
 namespace Ariba_Management_System
 {
-    public class f_003_Multi_Select_File : Form
+    /// <summary>
+    /// The Non-AN Suppliers screen with several Excel files chosen at once, all in one grid.
+    /// </summary>
+    public class f_003_Multi_Select_File : f_002_Non_EDI_Supplier
     {
         public f_003_Multi_Select_File()
         {
             Text = "Standard Suppliers";
+            openFileDialog1.Multiselect = true;
         }
     }
 }

@@ -32,6 +32,24 @@ public class JobTests
         return path;
     }
 
+    string Xlsx(params string[] lines)
+    {
+        string path = Path.Combine(dir, Guid.NewGuid() + ".xlsx");
+        using (var workbook = new XLWorkbook())
+        {
+            var sheet = workbook.AddWorksheet("Delivery");
+            string[] rows = new[] { Header }.Concat(lines).ToArray();
+            for (int i = 0; i < rows.Length; i++)
+            {
+                string[] cells = rows[i].Split(',');
+                for (int j = 0; j < cells.Length; j++)
+                    if (cells[j] != "") sheet.Cell(i + 1, j + 1).Value = cells[j];
+            }
+            workbook.SaveAs(path);
+        }
+        return path;
+    }
+
     // Opens the screen as a user does: the program's main window, then a Supplier Type item.
     static T Screen<T>(int item) where T : Form
     {
@@ -113,5 +131,30 @@ public class JobTests
         string xlsx = Path.Combine(dir, "note.xlsx");
         Assert.NotEqual("", screen.ExportExcel(xlsx));
         Assert.False(File.Exists(xlsx));
+    }
+
+    [Fact]
+    public void ExcelRowsWithAnEmptyCellAmongTheFirstFiveAreLeftOut()
+    {
+        var screen = Screen<f_002_Non_EDI_Supplier>(1);
+        Assert.Equal("", screen.OpenFiles(Xlsx(Line("PO-1", "IT-1", 1, "10"), Line("PO-2", "", 2, "20"), Line("PO-3", "IT-3", 3, "30"))));
+        Assert.Equal(new[] { "PO-1", "PO-3" }, Grid(screen).Rows.Cast<DataRow>().Select(r => r["PoNo"]));
+    }
+
+    [Fact]
+    public void AFileThatIsNoWorkbookGivesTheErrorAndNoRows()
+    {
+        var screen = Screen<f_002_Non_EDI_Supplier>(1);
+        Assert.NotEqual("", screen.OpenFiles(Csv(Line("PO-1", "IT-1", 1, "10"))));
+        Assert.Null(Grid(screen));
+    }
+
+    [Fact]
+    public void TwoFilesChosenAtOnceGiveTheRowsOfBoth()
+    {
+        var screen = Screen<f_003_Multi_Select_File>(2);
+        // 11/12/2026 reads as a date and 13/12/2026 as text, so the two files type DELIVERY_DATE apart.
+        Assert.Equal("", screen.OpenFiles(Xlsx(Line("PO-1", "IT-1", 1, "10")), Xlsx(Line("PO-2", "IT-2", 2, "20"), Line("PO-3", "IT-3", 3, "30"))));
+        Assert.Equal(new[] { "PO-1", "PO-2", "PO-3" }, Grid(screen).Rows.Cast<DataRow>().Select(r => r["PoNo"]));
     }
 }
