@@ -13,11 +13,12 @@ namespace Ariba_Management_System.Class
         /// </summary>
         public static string Export_Excel_To_Tem(string templateLocalPath, string ouputname, int startRow, int StartCols, DataTable table, string text)
         {
+            XLWorkbook wb = null;
             try
             {               
                 string[] arr = templateLocalPath.Split('.');
                 string characterdExcel = arr[arr.Count() -1];
-                var wb = new XLWorkbook(templateLocalPath);
+                wb = new XLWorkbook(templateLocalPath);
                 
                 var ws = wb.Worksheet(1);
 
@@ -69,6 +70,10 @@ namespace Ariba_Management_System.Class
             catch (Exception ex)
             {
                 return ex.Message;
+            }
+            finally
+            {
+                wb?.Dispose();
             }
         }
     }
