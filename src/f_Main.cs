@@ -8,33 +8,33 @@ namespace Ariba_Management_System
         public f_Main()
         {
             InitializeComponent();
-            f_Home frmunauthorized = new f_Home();
-            frmunauthorized.MdiParent = this;
-            frmunauthorized.Show();
-            frmunauthorized.WindowState = FormWindowState.Maximized;
+            f_Home frmChild = new f_Home();
+            frmChild.MdiParent = this;
+            frmChild.Show();
+            frmChild.WindowState = FormWindowState.Maximized;
         }
 
         private void eDIToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            f_001_EDI_Suppliers frmunauthorized = new f_001_EDI_Suppliers();
-            frmunauthorized.MdiParent = this;
-            frmunauthorized.Show();
-            frmunauthorized.WindowState = FormWindowState.Maximized;
+            f_001_EDI_Suppliers frmChild = new f_001_EDI_Suppliers();
+            frmChild.MdiParent = this;
+            frmChild.Show();
+            frmChild.WindowState = FormWindowState.Maximized;
         }
 
         private void nonEDISuppliersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            f_002_Non_EDI_Supplier frmunauthorized = new f_002_Non_EDI_Supplier();
-            frmunauthorized.MdiParent = this;
-            frmunauthorized.Show();
-            frmunauthorized.WindowState = FormWindowState.Maximized;
+            f_002_Non_EDI_Supplier frmChild = new f_002_Non_EDI_Supplier();
+            frmChild.MdiParent = this;
+            frmChild.Show();
+            frmChild.WindowState = FormWindowState.Maximized;
         }
         private void standardSuppliersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            f_003_Multi_Select_File frmunauthorized = new f_003_Multi_Select_File();
-            frmunauthorized.MdiParent = this;
-            frmunauthorized.Show();
-            frmunauthorized.WindowState = FormWindowState.Maximized;
+            f_003_Multi_Select_File frmChild = new f_003_Multi_Select_File();
+            frmChild.MdiParent = this;
+            frmChild.Show();
+            frmChild.WindowState = FormWindowState.Maximized;
         }
     }
 }
