@@ -56,9 +56,9 @@ namespace Ariba_Management_System.Class
             podcell.HorizontalAlignment = Element.ALIGN_LEFT;
             outpidTable.AddCell(podcell);
 
-            PdfPCell supcell = new PdfPCell(cs_SetFont.phrase("Item Number: ", pdf_Item_No));
-            supcell.HorizontalAlignment = Element.ALIGN_LEFT;
-            outpidTable.AddCell(supcell);
+            PdfPCell itemcell = new PdfPCell(cs_SetFont.phrase("Item Number: ", pdf_Item_No));
+            itemcell.HorizontalAlignment = Element.ALIGN_LEFT;
+            outpidTable.AddCell(itemcell);
 
             PdfPCell dncell = new PdfPCell(cs_SetFont.phrase("Delivery time:  ", pdf_Delivery_Time));
             dncell.HorizontalAlignment = Element.ALIGN_LEFT;
@@ -73,10 +73,10 @@ namespace Ariba_Management_System.Class
             MainTable.SetWidths(MainRelativeWidths);
             MainTable.HorizontalAlignment = Element.ALIGN_LEFT;
 
-            PdfPCell dtcell = new PdfPCell(cs_SetFont.phrase("Invoice No: ", pdf_Invoice_No));
-            dtcell.Colspan = 2;
-            dtcell.HorizontalAlignment = Element.ALIGN_LEFT;
-            MainTable.AddCell(dtcell);
+            PdfPCell invoicecell = new PdfPCell(cs_SetFont.phrase("Invoice No: ", pdf_Invoice_No));
+            invoicecell.Colspan = 2;
+            invoicecell.HorizontalAlignment = Element.ALIGN_LEFT;
+            MainTable.AddCell(invoicecell);
 
             // The fixed 45pt height keeps the product and model boxes the same size however long
             // the names are. Longer text is clipped, not wrapped onto more height.
@@ -87,10 +87,10 @@ namespace Ariba_Management_System.Class
 
             // The model value is joined into the first argument, so it prints in the small normal
             // font rather than bold.
-            PdfPCell supcell2 = new PdfPCell(cs_SetFont.phrase("Model: \r\n" + pdf_MODEL_NAME, ""));
-            supcell2.FixedHeight = 45f;
-            supcell2.HorizontalAlignment = Element.ALIGN_LEFT;
-            MainTable.AddCell(supcell2);
+            PdfPCell modelcell = new PdfPCell(cs_SetFont.phrase("Model: \r\n" + pdf_MODEL_NAME, ""));
+            modelcell.FixedHeight = 45f;
+            modelcell.HorizontalAlignment = Element.ALIGN_LEFT;
+            MainTable.AddCell(modelcell);
 
             PdfPTable MainTable_1 = new PdfPTable(2);
             // 145pt is half of MainTable's 290pt, so this table fits exactly in one of its two
