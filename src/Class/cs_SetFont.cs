@@ -16,11 +16,10 @@ namespace Ariba_Management_System.Class
             BaseFont baseFont = BaseFont.CreateFont(arialuniTff, BaseFont.IDENTITY_H, true);
 
             iTextSharp.text.Font arialBold = new iTextSharp.text.Font(baseFont, 11f, Font.BOLD, BaseColor.Black);
-            iTextSharp.text.Font arialBold1 = new iTextSharp.text.Font(baseFont, 8f, Font.NORMAL, BaseColor.Black);
-            iTextSharp.text.Font arialBold2 = new iTextSharp.text.Font(baseFont, 10f, Font.UNDERLINE, BaseColor.Black);
+            iTextSharp.text.Font arialNormal = new iTextSharp.text.Font(baseFont, 8f, Font.NORMAL, BaseColor.Black);
 
 
-            Chunk _chuck1 = new Chunk(chunk1, arialBold1);
+            Chunk _chuck1 = new Chunk(chunk1, arialNormal);
             Chunk _chuck2 = new Chunk(chunk2, arialBold);
             Phrase phrase = new Phrase();
             phrase.Add(_chuck1);
