@@ -1,7 +1,6 @@
 using ClosedXML.Excel;
 using System;
 using System.Data;
-using System.Linq;
 
 namespace Ariba_Management_System.Class
 {
@@ -11,13 +10,11 @@ namespace Ariba_Management_System.Class
         /// Returns "" on success and the exception message on any failure, so callers must test for
         /// a non-empty string rather than catch anything.
         /// </summary>
-        public static string Export_Excel_To_Tem(string templateLocalPath, string ouputname, int startRow, int StartCols, DataTable table, string text)
+        public static string Export_Excel_To_Tem(string templateLocalPath, string outputName, int startRow, int StartCols, DataTable table, string text)
         {
             XLWorkbook wb = null;
             try
             {               
-                string[] arr = templateLocalPath.Split('.');
-                string characterdExcel = arr[arr.Count() -1];
                 wb = new XLWorkbook(templateLocalPath);
                 
                 var ws = wb.Worksheet(1);
@@ -63,7 +60,7 @@ namespace Ariba_Management_System.Class
                 ws.Cell(table.Rows.Count + startRow, 3).Value = Total_Pack_Count.ToString();
 
                 //save
-                wb.SaveAs(ouputname);
+                wb.SaveAs(outputName);
 
                 return "";
             }
