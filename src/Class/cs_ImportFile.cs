@@ -20,7 +20,7 @@ namespace Ariba_Management_System.Class
                 while (!reader.EndOfStream)
                 {
                     // ReadToEnd consumes the whole stream, so the while loop runs only once.
-                    strTableData = reader.ReadToEnd().ToString().Replace("\r\n", "\n");
+                    strTableData = reader.ReadToEnd().Replace("\r\n", "\n");
                     string[] rows = (strTableData.EndsWith("\n") ? strTableData : strTableData + "\n").Split('\n');
                     // "\r\n" endings are read as '\n'. A last line without a trailing newline
                     // is given one, so the empty piece after the final '\n' is all that is skipped.
@@ -41,7 +41,7 @@ namespace Ariba_Management_System.Class
                             {
                                 // A row with more fields than the header has throws, because dr[j]
                                 // has no such column.
-                                dr[j] = cols[j].ToString();
+                                dr[j] = cols[j];
                             }
                             table.Rows.Add(dr);
                         }
@@ -67,7 +67,7 @@ namespace Ariba_Management_System.Class
                     var worksheet = workbook.Worksheet(1);
                     int lastRow = worksheet.LastRowUsed().RowNumber();
 
-                    var range = worksheet.Range(colAndNumStart, colEnd + (lastRow));
+                    var range = worksheet.Range(colAndNumStart, colEnd + lastRow);
                     dt = range.AsTable().AsNativeDataTable();
                 }
                 DataTable dt1 = dt.Clone();
